@@ -16,7 +16,7 @@ namespace DAL_DealData
             System.Text.StringBuilder strSql = new System.Text.StringBuilder();
             strSql.Append("select count(1) from VipCards");
             strSql.Append(" where HolderName='" + EscapeSql(UserName) + "' and HolderTel='" + EscapeSql(UserPhone) + "' and CardNo='" + EscapeSql(UserVIPNO) + "' ");
-            return DbHelperSQL.Exists(strSql.ToString(), ConfigurationManager.AppSettings["ConnectionString"].ToString().Trim());
+            return DbHelperSQL.Exists(strSql.ToString(), ConfigurationManager.AppSettings["ConnectionString"].Trim());
         }
         /// <summary>
         /// 查询该会员积分
@@ -27,7 +27,7 @@ namespace DAL_DealData
             strSql.Append("SELECT cast(UndoIntegral as Float) as UndoIntegral,cast(AllIntegral as Float) as AllIntegral,cast(DoIntegral as Float) as DoIntegral,cast(AllConsume as Float) as AllConsume");
             strSql.Append(" FROM VipCards Where CardNo='" + EscapeSql(UserVIPNO) + "'");
             DataTable dt = new DataTable();
-            dt = DbHelperSQL.SqlToTable(strSql.ToString().Trim(), dt, ConfigurationManager.AppSettings["ConnectionString"].ToString().Trim());
+            dt = DbHelperSQL.SqlToTable(strSql.ToString().Trim(), dt, ConfigurationManager.AppSettings["ConnectionString"].Trim());
             return dt;
         }
 
